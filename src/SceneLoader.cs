@@ -12,9 +12,7 @@ public class SceneLoader : MonoBehaviour
 
     private void Update()
     {
-        // Only exactly one click starts loading; a second click before this frame's check pushes A
-        // to 2 and loading never starts.
-        if (A==1)
+        if (A>=1)
         {
 
                 // The flag is never reset, so the coroutine starts at most once per component

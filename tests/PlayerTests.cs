@@ -6,7 +6,7 @@ using Xunit;
 public class PlayerTests
 {
     [Theory]
-    [InlineData("play\nplay\n", "scene 2 loaded\nmusic off\nmusic off\n")]
+    [InlineData("play play\nplay\n", "scene 2 loaded\nmusic off\nmusic off\n")]
     [InlineData("sound\nsound\n", "music on\nmusic off\n")]
     [InlineData("quit\nsound\n", "music off\n")]
     public void EachButtonDoesItsJob(string clicks, string expected)
